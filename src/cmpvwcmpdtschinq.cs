@@ -8,10 +8,7 @@ using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web;
-using Ramco.VW.RT.Web.ScreenEngine;
 using Plf.Ramco.WebCallout.Interface;
-using Ramco.VW.RT.Web.Interop.ServiceInfra;
-using Ramco.VW.RT.Web.Interop;
 
 namespace cmpvwcmp_
 {

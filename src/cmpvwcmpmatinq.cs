@@ -6,12 +6,10 @@ using System.Web;
 using System.Web.Security;
 using System.Collections;
 using System.Collections.Generic;
-using Norvano.VW.RT.Web.Controls;
-using Plf.Norvano.WebCallout.Interface;
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls.Composite;
-using Norvano.VW.RT.Web.Transactions;
-using Norvano.VW.RT.State;
+using Ramco.VW.RT.Web.Controls;
+using Plf.Ramco.WebCallout.Interface;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.State;
 
 namespace cmpvwcmp_
 {
@@ -1907,8 +1905,8 @@ namespace cmpvwcmp_
 				// Outside a request, with no session, or with the entry missing, a
 				// NullReferenceException or an invalid cast is raised. The empty catch below
 				// absorbs it, and no message is queued.
-				Norvano.VW.RT.Web.Core.ISessionManager isManager = (ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"];  
-				Norvano.VW.RT.Web.Core.IMessage imsg = isManager.GetMessageObject();
+				Ramco.VW.RT.Web.Core.ISessionManager isManager = (ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"];  
+				Ramco.VW.RT.Web.Core.IMessage imsg = isManager.GetMessageObject();
 				// The arguments go in this order: code, text, method label, an empty string, then
 				// severity.
 				imsg.AddMessage(sErrNumber, sErrMessage,sMethod,
@@ -1924,12 +1922,12 @@ namespace cmpvwcmp_
 		/// The asynchronous Begin/End hooks have no try/catch and no reporting. Each one returns
 		/// true, so an async task or service call goes ahead without any change from this class.
 		/// </summary>
-		public bool BeginPerformTask_Start(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref  Dictionary<string,object> htContextItems)
+		public bool BeginPerformTask_Start(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref  Dictionary<string,object> htContextItems)
 		{
 			return true;
 		}
 
-		public bool BeginPerformTask_End(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref  Dictionary<string,object> htContextItems)
+		public bool BeginPerformTask_End(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref  Dictionary<string,object> htContextItems)
 		{
 			return true;
 		}
@@ -1944,12 +1942,12 @@ namespace cmpvwcmp_
 			return true;
 		}
 
-		public bool BeginPerformTask_After_Context(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref  Dictionary<string,object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		public bool BeginPerformTask_After_Context(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref  Dictionary<string,object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
 			return true;
 		}
 
-		public bool BeginPerformTask_Before_ExecuteService(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref  Dictionary<string,object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		public bool BeginPerformTask_Before_ExecuteService(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref  Dictionary<string,object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
 			return true;
 		}
@@ -1969,12 +1967,12 @@ namespace cmpvwcmp_
 			return true;
 		}
 
-		public bool BeginPerformTask_ErrHdlr(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref  Dictionary<string,object> htContextItems, ref Exception ex)
+		public bool BeginPerformTask_ErrHdlr(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref  Dictionary<string,object> htContextItems, ref Exception ex)
 		{
 			return true;
 		}
 
-		public bool BeginExecuteService_Start(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState)
+		public bool BeginExecuteService_Start(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState)
 		{
 			return true;
 		}
@@ -1984,7 +1982,7 @@ namespace cmpvwcmp_
 			return true;
 		}
 
-		public bool BeginExecuteService_ErrHdlr(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Exception ex)
+		public bool BeginExecuteService_ErrHdlr(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Exception ex)
 		{
 			return true;
 		}
@@ -1994,7 +1992,7 @@ namespace cmpvwcmp_
 			return true;
 		}
 
-		public bool BeginPerformTask_After_ExecuteService(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref  Dictionary<string,object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		public bool BeginPerformTask_After_ExecuteService(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref  Dictionary<string,object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
 		{
 			return true;
 		}

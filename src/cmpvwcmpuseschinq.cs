@@ -10,7 +10,6 @@ using System.Web;
 using System.Xml.Serialization;
 
 using Ramco.VW.RT.State; 
-using Ramco.VW.RT.Web.Core.BaseDataAccess; 
 using Plf.Ramco.WebCallout.Interface;
 
 namespace cmpvwcmp_
