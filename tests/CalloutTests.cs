@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Web;
@@ -159,6 +160,35 @@ namespace cmpvwcmp_.Tests
             HttpContext.Current = null;
             ((dynamic)oScreen).FillMessageObject("method", "ILBO0004", "failed");
             Assert.Empty(((MessageObject)oManager.GetMessageObject()).Messages);
+        }
+    
+        // The example host runs one request through the screen, binding each hook late by name to
+        // the overload of the chosen form; an unknown screen ends with the list of the six.
+        [Theory, MemberData(nameof(ScreensAndForms))]
+        public void ExampleHostRunsOneRequest(string sName, string sForm)
+        {
+            MethodInfo oMain = Assembly.Load("Example").GetType("cmpvwcmp_.Example.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            TextWriter oOut = Console.Out, oErr = Console.Error;
+            StringWriter oWriter = new StringWriter();
+            Console.SetOut(oWriter);
+            Console.SetError(oWriter);
+            try
+            {
+                Assert.Equal(0, oMain.Invoke(null, new object[] { new[] { sName, sForm } }));
+                Assert.Equal(1, oMain.Invoke(null, new object[] { new[] { sName + "x" } }));
+            }
+            finally
+            {
+                Console.SetOut(oOut);
+                Console.SetError(oErr);
+                HttpContext.Current = null;
+            }
+            string sPrinted = oWriter.ToString();
+            Assert.Contains("Constructor_Start: True", sPrinted);
+            Assert.Contains("PerformTask_End: True, target URL \"\"", sPrinted);
+            Assert.Contains("EndPerformTask_End: True", sPrinted);
+            Assert.Contains("session messages: 0", sPrinted);
+            Assert.Contains("screens: cmpvwcmpinq, cmpvwcmpdtschinq, cmpvwcmpmatinq, cmpvwcmpresinq, cmpvwcmpskinq, cmpvwcmpuseschinq", sPrinted);
         }
     }
 }
