@@ -161,7 +161,7 @@ namespace cmpvwcmp_.Tests
             ((dynamic)oScreen).FillMessageObject("method", "ILBO0004", "failed");
             Assert.Empty(((MessageObject)oManager.GetMessageObject()).Messages);
         }
-    
+
         // The example host runs one request through the screen, binding each hook late by name to
         // the overload of the chosen form; an unknown screen ends with the list of the six.
         [Theory, MemberData(nameof(ScreensAndForms))]
