@@ -51,8 +51,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (System.Exception e)
             {
@@ -145,8 +144,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (System.Exception e)
             {
@@ -251,8 +249,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (System.Exception e)
             {
@@ -811,9 +808,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                string sValue = "";
-              
-                return sValue;
+                return "";
             }
             catch (System.Exception e)
             {
@@ -825,9 +820,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                string sValue = "";
-               
-                return sValue;
+                return "";
             }
             catch (System.Exception e)
             {
@@ -843,9 +836,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                string sValue = "";
-                
-                    return sValue;
+                    return "";
                 
             }
             catch (System.Exception e)
@@ -858,10 +849,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                string sValue = "";
-                
-
-                return sValue;
+                return "";
             }
             catch (System.Exception e)
             {
@@ -877,9 +865,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                string sValue = "";
-              
-                return sValue;
+                return "";
             }
             catch (System.Exception e)
             {
@@ -891,9 +877,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                string sValue = "";
-                
-                return sValue;
+                return "";
             }
             catch (System.Exception e)
             {
@@ -911,9 +895,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                long nInstances = 1;
-              
-                return nInstances;
+                return 1;
             }
             catch (System.Exception e)
             {
@@ -925,9 +907,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                long nInstances = 1;
-               
-                return nInstances;
+                return 1;
             }
             catch (System.Exception e)
             {
@@ -940,9 +920,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                long nInstances = 1;
-                
-                return nInstances;
+                return 1;
             }
             catch (System.Exception e)
             {
@@ -954,9 +932,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                long nInstances = 1;
-                
-                return nInstances;
+                return 1;
             }
             catch (System.Exception e)
             {
@@ -969,10 +945,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                long nInstances = 1;
-               
-
-                return nInstances;
+                return 1;
             }
             catch (System.Exception e)
             {
@@ -984,10 +957,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                long nInstances = 1;
-                
-
-                return nInstances;
+                return 1;
             }
             catch (System.Exception e)
             {
@@ -2059,10 +2029,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                string sDisplayURL = "";
-                
-
-                return sDisplayURL;
+                return "";
             }
             catch (System.Exception e)
             {
@@ -2075,10 +2042,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                string sDisplayURL = "";
-                
-
-                return sDisplayURL;
+                return "";
             }
             catch (System.Exception e)
             {
@@ -2090,9 +2054,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                string sDisplayURL = "";
-                
-                return sDisplayURL;
+                return "";
             }
             catch (System.Exception e)
             {

@@ -348,8 +348,7 @@ namespace cmpvwcmp_
             {
                 // A boxed true is returned for every context name. The staged GetContextValue_*
                 // hooks return null instead, so the two paths give different defaults.
-                object retVal = true;
-                return retVal;
+                return true;
             }
             catch (Exception error)
             {
