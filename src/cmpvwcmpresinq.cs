@@ -27,8 +27,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                IControl oContr = null;
-                return oContr;
+                return null;
             }
             catch (System.Exception e)
             {
@@ -107,8 +106,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                IGlobalVariable oGlobalVar = null;
-                return oGlobalVar;
+                return null;
             }
             catch (System.Exception e)
             {
@@ -706,9 +704,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                IControl oContr = null;
-
-                return oContr;
+                return null;
             }
             catch (System.Exception e)
             {
@@ -720,9 +716,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                IControl oContr = null;
-
-                return oContr;
+                return null;
             }
             catch (System.Exception e)
             {
@@ -738,9 +732,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                IControl oContr = null;
- 
-                    return oContr;
+                    return null;
 
                
             }
@@ -754,9 +746,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                IControl oContr = null;
-               
-                    return oContr;
+                    return null;
 
               
             }
@@ -774,10 +764,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                IControl oContr = null;
-                
-
-                return oContr;
+                return null;
             }
             catch (System.Exception e)
             {
@@ -789,9 +776,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                IControl oContr = null;
-               
-                return oContr;
+                return null;
             }
             catch (System.Exception e)
             {
@@ -1064,8 +1049,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                IGlobalVariable oGlobalVar = null;
-                return oGlobalVar;
+                return null;
             }
             catch (System.Exception e)
             {
@@ -1078,8 +1062,7 @@ namespace cmpvwcmp_
         {
             try
             {
-                IGlobalVariable oGlobalVar = null;
-                return oGlobalVar;
+                return null;
             }
             catch (System.Exception e)
             {
