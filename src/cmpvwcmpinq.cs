@@ -146,7 +146,7 @@ namespace cmpvwcmp_
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion GetDataItem
+        #endregion GetDataItemInstances
 
         #region PreProcess1
         public bool PreProcess1()
@@ -884,7 +884,7 @@ namespace cmpvwcmp_
                 throw new Exception(ex.Message, ex);
             }
         }
-        #endregion GetDataItem
+        #endregion GetDataItemInstances
 
         #region SetDataItem
         /// <summary>
